@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Evrerel
+{
+    public interface ICompanyService
+    {
+        IEnumerable<ICompany> GetValidCompanies();
+    }
+}

@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Evrerel;
+
+public interface IConcurrencyControl
+{
+    [Timestamp]
+    byte[]? RowVersion { get; set; }
+}

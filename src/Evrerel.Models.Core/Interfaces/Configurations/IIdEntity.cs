@@ -1,0 +1,6 @@
+namespace Evrerel;
+
+public interface IIdEntity
+{
+    public string Id { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Evrerel;
+
+public interface IMultiSystemEntity
+{
+    string SystemCatalogId { get; set; }
+}

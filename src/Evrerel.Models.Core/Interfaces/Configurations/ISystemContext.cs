@@ -1,0 +1,8 @@
+namespace Evrerel;
+
+public interface ISystemContext
+{
+    string GetDefaultSystemCatalogId();
+    string? GetSystemName(string catalogId);
+    string GetDefaultTenantId();
+}

@@ -1,0 +1,9 @@
+namespace Evrerel;
+
+public interface ITenantEntity
+{
+    /// <summary>
+    /// 租户代码
+    /// </summary>
+    string TenantId { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace Evrerel;
+
+public interface IUserEntity
+{
+    string? Id { get; set; }
+    string UserName { get; set; }
+    string? Email { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Evrerel.Interfaces;
+
+public interface ICacheFactory
+{
+    ICacheService GetCache(string groupName);
+}

@@ -1,0 +1,7 @@
+namespace Evrerel
+{
+    public interface IEmployee : IBaseTable, IId, IDocumentAudit
+    {
+        string UserId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Evrerel
+{
+    public interface IId
+    {
+        string Id { get; set; }
+    }
+}

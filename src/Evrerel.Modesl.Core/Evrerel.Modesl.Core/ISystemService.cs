@@ -1,0 +1,8 @@
+namespace Evrerel
+{
+    public interface ISystemService
+    {
+        string GetDefaultSystemCatalogId();
+        string GetSystemName(string catalogId);
+    }
+}

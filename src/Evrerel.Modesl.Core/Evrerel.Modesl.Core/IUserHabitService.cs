@@ -1,0 +1,10 @@
+namespace Evrerel
+{
+    public interface IUserHabitService
+    {
+        T GetValue<T>(string systemCatalogId, string userId, string code)
+            where T : class;
+
+        void SetValue<T>(string systemCatalogId, string userId, string code, T value);
+    }
+}
