@@ -14,9 +14,10 @@ catch (Exception ex)
 }
 Console.WriteLine($"Parse([{string.Join(", ", args)}]) = {permission}");
 
-var page = new PagePermission(new ExampleUserPermissionService("SYS_USER", permission),
+var pageCode = "SYS_USER";
+var page = new PagePermission(new ExampleUserPermissionService(pageCode, permission),
     new ExamplePreferenceService(), new ExampleLicenseService());
-page.SetPageCode("SYS_USER");
+page.SetPageCode(pageCode);
 Console.WriteLine($"Page {page.GetPageCode()}: permission {page.Permission}");
 Console.WriteLine($"CanRead {page.CanRead}, CanAdd {page.CanAdd}, CanEdit {page.CanEdit}, CanDelete {page.CanDelete}, " +
     $"CanObsolete {page.CanObsolete}, CanConfirm {page.CanConfirm}, CanCancelConfirm {page.CanCancelConfirm}, " +
