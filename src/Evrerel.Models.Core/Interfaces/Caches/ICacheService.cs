@@ -17,7 +17,9 @@ public interface ICacheService
 
     T GetOrCreate<T>(string key, Func<T> func);
 
-    Task<T?> GetOrCreateAsync<T>(string key, Func<Task<T>> func); T GetOrCreate<T>(string key, TimeSpan timeSpan, Func<T> func);
+    Task<T?> GetOrCreateAsync<T>(string key, Func<Task<T>> func);
+
+    T GetOrCreate<T>(string key, TimeSpan timeSpan, Func<T> func);
     Task<T?> GetOrCreateAsync<T>(string key, TimeSpan timeSpan, Func<Task<T>> func);
 
     void Remove(string key);
